@@ -1,4 +1,3 @@
-using Core;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;

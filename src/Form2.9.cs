@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GitHub.secile.Video;
 
 namespace JJ_Control_Power_Devices_V10x {
     public partial class Form2 : Form {

@@ -693,9 +693,5 @@ namespace JJ_Control_Power_Devices_V10x
         private System.Windows.Forms.Label label_idf_a;
         private System.Windows.Forms.Label label_idf;
         private System.Windows.Forms.TextBox textBox_idf;
-        public Form2()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -1,0 +1,49 @@
+// Stand-in for the serial driver's receive event: Mono's SerialPort never raises DataReceived.
+// A WinForms timer on the UI thread looks at every open form's SerialPort fields and, where bytes
+// wait, raises DataReceived through Mono's internal SerialPort.OnDataReceived.
+using System;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace JJ_Control_Power_Devices_V10x.Stubs
+{
+    public static class SerialEmpfang
+    {
+        static readonly MethodInfo onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived",
+            BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+        static readonly ConstructorInfo argsKonstruktor = typeof(SerialDataReceivedEventArgs).GetConstructor(
+            BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialData) }, null);
+        static Timer timer;
+        static bool laeuft;
+
+        public static void Starten()
+        {
+            timer = new Timer { Interval = 5 };
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        static void Tick(object sender, EventArgs e)
+        {
+            if (laeuft)
+                return;
+            laeuft = true;
+            try
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    foreach (FieldInfo feld in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                    {
+                        var port = feld.GetValue(form) as SerialPort;
+                        if (port != null && port.IsOpen && port.BytesToRead > 0)
+                            onDataReceived.Invoke(port, new[] { argsKonstruktor.Invoke(new object[] { SerialData.Chars }) });
+                    }
+            }
+            finally
+            {
+                laeuft = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,170 @@
+// Drives the real windows on one UI thread, as a user does, with the device stand-in on a link of its own.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using JJ_Control_Power_Devices_V10x.Stubs;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JJ_Control_Power_Devices_V10x.Tests
+{
+    public static class Oberflaeche
+    {
+        static Control aufrufer;
+
+        static Oberflaeche()
+        {
+            var bereit = new ManualResetEvent(false);
+            Control control = null;
+            var thread = new Thread(() =>
+            {
+                control = new Control();
+                control.CreateControl();
+                SerialEmpfang.Starten();
+                bereit.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            bereit.WaitOne();
+            aufrufer = control;
+        }
+
+        // Runs a test on the UI thread; afterwards every window is closed.
+        public static void Ausfuehren(Func<Task> test, int sekunden = 90)
+        {
+            var gestartet = new TaskCompletionSource<Task>();
+            aufrufer.BeginInvoke((Action)(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                gestartet.SetResult(test());
+            }));
+            Task lauf = gestartet.Task.Result;
+            bool fertig = lauf.Wait(TimeSpan.FromSeconds(sekunden));
+            var aufraeumen = new TaskCompletionSource<Task>();
+            aufrufer.BeginInvoke((Action)(() => aufraeumen.SetResult(AllesSchliessen())));
+            aufraeumen.Task.Result.Wait(TimeSpan.FromSeconds(30));
+            Assert.True(fertig, "Zeit abgelaufen");
+            lauf.GetAwaiter().GetResult();
+        }
+
+        static async Task AllesSchliessen()
+        {
+            while (Application.OpenForms.Count > 0)
+            {
+                Form form = Application.OpenForms[Application.OpenForms.Count - 1];
+                form.Close();
+                await Bis(() => form.IsDisposed || !form.Visible || !Application.OpenForms.Cast<Form>().Contains(form), 10);
+                if (Application.OpenForms.Cast<Form>().Contains(form)) form.Dispose();
+            }
+        }
+
+        // Waits, with the message loop running, until the condition holds.
+        public static Task Bis(Func<bool> bedingung, int sekunden = 20)
+        {
+            var fertig = new TaskCompletionSource<bool>();
+            var ende = DateTime.Now.AddSeconds(sekunden);
+            var timer = new System.Windows.Forms.Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                bool erfuellt;
+                try { erfuellt = bedingung(); }
+                catch (Exception) { erfuellt = false; }
+                if (erfuellt || DateTime.Now > ende)
+                {
+                    timer.Dispose();
+                    if (erfuellt) fertig.SetResult(true);
+                    else fertig.SetException(new TimeoutException("Bedingung nicht erfüllt"));
+                }
+            };
+            timer.Start();
+            return fertig.Task;
+        }
+
+        // A click as the message loop delivers it: a window it opens modally runs the rest of the test.
+        public static async Task Klicken(Control element)
+        {
+            element.BeginInvoke((Action)(() => element.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(element, null)));
+            await Task.Yield();
+        }
+
+        public static Task Warten(int millisekunden) => Task.Delay(millisekunden);
+
+        public static T Formular<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault();
+
+        public static T Element<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+        public static async Task<T> Oeffnet<T>() where T : Form
+        {
+            await Bis(() => Formular<T>() != null && Formular<T>().Visible);
+            return Formular<T>();
+        }
+
+        // A message box of Mono's: its text, after it shows.
+        public static async Task<string> Meldung()
+        {
+            await Bis(() => MeldungsFenster() != null);
+            return (string)MeldungsFenster().GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MeldungsFenster());
+        }
+
+        // Answers the message box with the button of that text.
+        public static Task Antworten(string knopf)
+        {
+            return Klicken(MeldungsFenster().Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == knopf));
+        }
+
+        static Form MeldungsFenster() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
+
+        // Form1 as the user starts it, English or German.
+        public static Form1 Start()
+        {
+            var form1 = new Form1();
+            form1.Show();
+            return form1;
+        }
+
+        // Connects through Form1: port, baud rate, rack module, OK.
+        public static async Task<Form2> Verbinden(Geraet geraet, string rack = "radioButton_rack_0")
+        {
+            Form1 form1 = Start();
+            var port = Element<ComboBox>(form1, "comboBox_comport");
+            port.Items.Clear();
+            port.Items.Add(geraet.Link);
+            port.SelectedIndex = 0;
+            Element<ComboBox>(form1, "comboBox_baudrate").SelectedIndex = 4;
+            Element<RadioButton>(form1, rack).PerformClick();
+            await Klicken(Element<Button>(form1, "button_ok"));
+            return await Oeffnet<Form2>();
+        }
+    }
+
+    // The device stand-in on a pty link of its own, run by socat.
+    public sealed class Geraet : IDisposable
+    {
+        static int nummer = 20;
+        readonly Process socat;
+        public string Link { get; }
+
+        public Geraet(string argumente = "01024")
+        {
+            Link = "/dev/ttyUSB" + Interlocked.Increment(ref nummer);
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(Geraet).Assembly.Location), "Device.exe");
+            socat = Process.Start(new ProcessStartInfo("socat",
+                "pty,raw,echo=0,link=" + Link + " \"EXEC:mono " + exe + " " + argumente + "\"") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists(Link); i++) Thread.Sleep(50);
+        }
+
+        public void Dispose()
+        {
+            if (!socat.HasExited) socat.Kill();
+            socat.WaitForExit(5000);
+        }
+    }
+}
