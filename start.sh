@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 dotnet build stubs/Launcher
 dotnet build stubs/Device
 gcc -shared -fPIC -O2 -o stubs/libptyserial.so stubs/ptyserial.c -ldl
-socat pty,raw,echo=0,link=/dev/ttyUSB9 "EXEC:mono $PWD/stubs/Device/bin/Debug/net48/Device.exe $*" &
+socat pty,raw,echo=0,link=/dev/ttyUSB9 "EXEC:mono $PWD/stubs/Device/bin/Debug/net48/Device.exe ${*:-01024}" &
 trap 'kill $! 2>/dev/null' EXIT
 for i in $(seq 50); do [ -e /dev/ttyUSB9 ] && break; sleep 0.1; done
 LD_PRELOAD=$PWD/stubs/libptyserial.so mono stubs/Launcher/bin/Debug/net48/Launcher.exe

@@ -16,16 +16,15 @@ namespace JJ_Control_Power_Devices_V10x.Tests
 {
     public static class Oberflaeche
     {
-        static Control aufrufer;
+        static SynchronizationContext kontext;
 
         static Oberflaeche()
         {
             var bereit = new ManualResetEvent(false);
-            Control control = null;
+            SynchronizationContext ui = null;
             var thread = new Thread(() =>
             {
-                control = new Control();
-                control.CreateControl();
+                ui = new WindowsFormsSynchronizationContext();
                 SerialEmpfang.Starten();
                 bereit.Set();
                 Application.Run();
@@ -34,23 +33,24 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             thread.IsBackground = true;
             thread.Start();
             bereit.WaitOne();
-            aufrufer = control;
+            kontext = ui;
         }
 
         // Runs a test on the UI thread; afterwards every window is closed.
         public static void Ausfuehren(Func<Task> test, int sekunden = 90)
         {
             var gestartet = new TaskCompletionSource<Task>();
-            aufrufer.BeginInvoke((Action)(() =>
+            kontext.Post(_ =>
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                SynchronizationContext.SetSynchronizationContext(kontext);
                 gestartet.SetResult(test());
-            }));
+            }, null);
             Task lauf = gestartet.Task.Result;
-            bool fertig = lauf.Wait(TimeSpan.FromSeconds(sekunden));
+            bool fertig = ((IAsyncResult)lauf).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(sekunden));
             var aufraeumen = new TaskCompletionSource<Task>();
-            aufrufer.BeginInvoke((Action)(() => aufraeumen.SetResult(AllesSchliessen())));
-            aufraeumen.Task.Result.Wait(TimeSpan.FromSeconds(30));
+            kontext.Post(_ => aufraeumen.SetResult(AllesSchliessen()), null);
+            Assert.True(aufraeumen.Task.Result.Wait(TimeSpan.FromSeconds(60)), "Fenster nicht geschlossen");
+            Geraet.AlleBeenden();
             Assert.True(fertig, "Zeit abgelaufen");
             lauf.GetAwaiter().GetResult();
         }
@@ -61,8 +61,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             {
                 Form form = Application.OpenForms[Application.OpenForms.Count - 1];
                 form.Close();
-                await Bis(() => form.IsDisposed || !form.Visible || !Application.OpenForms.Cast<Form>().Contains(form), 10);
-                if (Application.OpenForms.Cast<Form>().Contains(form)) form.Dispose();
+                await Bis(() => !Application.OpenForms.Cast<Form>().Contains(form), 10);
             }
         }
 
@@ -114,6 +113,13 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             return (string)MeldungsFenster().GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MeldungsFenster());
         }
 
+        // A full polling cycle passes without a message box.
+        public static async Task KeineMeldung()
+        {
+            await Warten(4000);
+            Assert.Null(MeldungsFenster());
+        }
+
         // Answers the message box with the button of that text.
         public static Task Antworten(string knopf)
         {
@@ -135,9 +141,8 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         {
             Form1 form1 = Start();
             var port = Element<ComboBox>(form1, "comboBox_comport");
-            port.Items.Clear();
-            port.Items.Add(geraet.Link);
-            port.SelectedIndex = 0;
+            port.SelectedIndex = port.Items.IndexOf(geraet.Link);
+            Assert.Equal(geraet.Link, port.SelectedItem);
             Element<ComboBox>(form1, "comboBox_baudrate").SelectedIndex = 4;
             Element<RadioButton>(form1, rack).PerformClick();
             await Klicken(Element<Button>(form1, "button_ok"));
@@ -146,9 +151,10 @@ namespace JJ_Control_Power_Devices_V10x.Tests
     }
 
     // The device stand-in on a pty link of its own, run by socat.
-    public sealed class Geraet : IDisposable
+    public sealed class Geraet
     {
         static int nummer = 20;
+        static readonly System.Collections.Generic.List<Geraet> laufende = new System.Collections.Generic.List<Geraet>();
         readonly Process socat;
         public string Link { get; }
 
@@ -159,12 +165,18 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             socat = Process.Start(new ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + Link + " \"EXEC:mono " + exe + " " + argumente + "\"") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(Link); i++) Thread.Sleep(50);
+            laufende.Add(this);
         }
 
-        public void Dispose()
+        // Ends every stand-in after the test's windows are closed.
+        public static void AlleBeenden()
         {
-            if (!socat.HasExited) socat.Kill();
-            socat.WaitForExit(5000);
+            foreach (Geraet geraet in laufende)
+            {
+                if (!geraet.socat.HasExited) geraet.socat.Kill();
+                geraet.socat.WaitForExit(5000);
+            }
+            laufende.Clear();
         }
     }
 }

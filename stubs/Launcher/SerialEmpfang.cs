@@ -36,7 +36,7 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
                     foreach (FieldInfo feld in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
                     {
                         var port = feld.GetValue(form) as SerialPort;
-                        if (port != null && port.IsOpen && port.BytesToRead > 0)
+                        if (port != null && port.IsOpen && Wartet(port))
                             onDataReceived.Invoke(port, new[] { argsKonstruktor.Invoke(new object[] { SerialData.Chars }) });
                     }
             }
@@ -44,6 +44,13 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
             {
                 laeuft = false;
             }
+        }
+
+        // A line whose other end is gone raises no event.
+        static bool Wartet(SerialPort port)
+        {
+            try { return port.BytesToRead > 0; }
+            catch (System.IO.IOException) { return false; }
         }
     }
 }
