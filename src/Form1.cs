@@ -350,7 +350,7 @@ namespace JJ_Control_Power_Devices_V10x
                         GlobalRef.maxis = 200000;
                         GlobalRef.maxp = 12800;
                         GlobalRef.maxpi = 14000;
-                        GlobalRef.maxulin = 63000;
+                        GlobalRef.maxulin = 35000;
                         GlobalRef.minigs = 800;
                         GlobalRef.maxigs = 20000;
                         GlobalRef.maxigd = 80;
@@ -373,8 +373,8 @@ namespace JJ_Control_Power_Devices_V10x
                     {
                         GlobalRef.maxu = 60000;
                         GlobalRef.maxum = 63000;
-                        GlobalRef.maxid = 24000;
-                        GlobalRef.maxis = 12000;
+                        GlobalRef.maxid = 240000;
+                        GlobalRef.maxis = 120000;
                         GlobalRef.maxp = 14400;
                         GlobalRef.maxpi = 15120;
                         GlobalRef.maxulin = 63000;

@@ -530,16 +530,16 @@ namespace JJ_Control_Power_Devices_V10x
                 a = a | 262144;
 
             if (this.checkBox_pwm_u_f.Checked)
-                a = a | 2097152;
-
-            if (this.checkBox_pwm_id_f.Checked)
-                a = a | 4194304;
-
-            if (this.checkBox_pwm_u_pulse_f.Checked)
                 a = a | 524288;
 
-            if (this.checkBox_pwm_id_pulse_f.Checked)
+            if (this.checkBox_pwm_id_f.Checked)
                 a = a | 1048576;
+
+            if (this.checkBox_pwm_u_pulse_f.Checked)
+                a = a | 2097152;
+
+            if (this.checkBox_pwm_id_pulse_f.Checked)
+                a = a | 4194304;
 
             if (this.checkBox_su_f.Checked)
                 a = a | 8388608;

@@ -206,7 +206,7 @@ namespace JJ_Control_Power_Devices_V10x
             this.numericUpDown_udc.Visible = false;
             this.numericUpDown_udc.ValueChanged += new System.EventHandler(this.NumericUpDown_udc_ValueChanged);
             this.numericUpDown_udc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericUpDown_udc_KeyPress);
-            this.numericUpDown_udc.Leave += new System.EventHandler(this.NumericUpDown_uic_Leave);
+            this.numericUpDown_udc.Leave += new System.EventHandler(this.NumericUpDown_udc_Leave);
             // 
             // label_udc
             // 

@@ -134,7 +134,9 @@ namespace JJ_Control_Power_Devices_V10x
 									numericUpDown_id.Increment = 10M * 0.1M;
 									numericUpDown_tid.Increment = 10M * 0.1M;
 									numericUpDown_tpida.Increment = 10M * 0.1M;
+									numericUpDown_tsida.Increment = 10M * 0.1M;
 									numericUpDown_tfpida.Increment = 10M * 0.1M;
+									numericUpDown_tfsida.Increment = 10M * 0.1M;
 									numericUpDown_te0lii.Increment = 10M * 0.1M;
 									numericUpDown_te1lii.Increment = 10M * 0.1M;
 									numericUpDown_te2lii.Increment = 10M * 0.1M;
@@ -1311,8 +1313,8 @@ namespace JJ_Control_Power_Devices_V10x
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "te0m="))
 							{
 								if (h == 0) radioButton_te0m_0.Checked = true;
-								if (h == 1) radioButton_te0m_1.Checked = true;
-								if (h == 2) radioButton_te0m_2.Checked = true;
+								if (h == 1) radioButton_te0m_2.Checked = true;
+								if (h == 2) radioButton_te0m_1.Checked = true;
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "te0q="))
 							{
