@@ -66,7 +66,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         }
 
         // Waits, with the message loop running, until the condition holds.
-        public static Task Bis(Func<bool> bedingung, int sekunden = 20)
+        public static Task Bis(Func<bool> bedingung, int sekunden = 20, Func<string> zustand = null)
         {
             var fertig = new TaskCompletionSource<bool>();
             var ende = DateTime.Now.AddSeconds(sekunden);
@@ -80,7 +80,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 {
                     timer.Dispose();
                     if (erfuellt) fertig.SetResult(true);
-                    else fertig.SetException(new TimeoutException("Bedingung nicht erfüllt"));
+                    else fertig.SetException(new TimeoutException("Bedingung nicht erfüllt " + zustand?.Invoke()));
                 }
             };
             timer.Start();
@@ -90,9 +90,28 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         // A click as the message loop delivers it: a window it opens modally runs the rest of the test.
         public static async Task Klicken(Control element)
         {
-            element.BeginInvoke((Action)(() => element.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(element, null)));
+            MethodInfo klick = element.GetType().GetMethod("PerformClick", Type.EmptyTypes);
+            element.BeginInvoke((Action)(() =>
+            {
+                if (klick != null) klick.Invoke(element, null);
+                else Ausloesen(element, "OnClick", EventArgs.Empty);
+            }));
             await Task.Yield();
         }
+
+        // Keys as the user types them into a field; Enter sends the value.
+        public static void Tippen(NumericUpDown feld, decimal wert, bool enter = true)
+        {
+            Ausloesen(feld, "OnKeyPress", new KeyPressEventArgs('1'));
+            feld.Value = wert;
+            if (enter) Ausloesen(feld, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        // The user moves on to another field.
+        public static void Verlassen(Control feld) => Ausloesen(feld, "OnLeave", EventArgs.Empty);
+
+        static void Ausloesen(Control feld, string methode, EventArgs e) =>
+            feld.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(feld, new object[] { e });
 
         public static Task Warten(int millisekunden) => Task.Delay(millisekunden);
 

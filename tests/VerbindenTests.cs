@@ -19,14 +19,17 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         });
 
         [Theory]
-        [InlineData("01291", 40000, 100000, "panel_analog", "panel_uik_uim", "panel_erl")]
-        [InlineData("00512", 60000, 1200, "panel_steps", "radioButton_mvid_10ua_10ma", "panel_ulin")]
-        [InlineData("00256", 40000, 100000, "led_netz", "textBox_temp2", "panel_ulin")]
-        public void VerbindenMitAnderenFamilien(string typ, int maxu, int maxid, string sichtbar1, string sichtbar2, string verborgen) => Ausfuehren(async () =>
+        [InlineData("01291", 40000, 100000, 45000, "panel_analog", "panel_uik_uim", "panel_erl")]
+        [InlineData("01424", 60000, 240000, 63000, "panel_ulin", "panel_igs", "panel_erc")]
+        [InlineData("01392", 32000, 400000, 35000, "panel_ulin", "panel_igs", "panel_erc")]
+        [InlineData("00512", 60000, 1200, 63000, "panel_steps", "radioButton_mvid_10ua_10ma", "panel_ulin")]
+        [InlineData("00256", 40000, 100000, 45000, "led_netz", "textBox_temp2", "panel_ulin")]
+        public void VerbindenMitAnderenFamilien(string typ, int maxu, int maxid, int maxulin, string sichtbar1, string sichtbar2, string verborgen) => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet(typ));
             Assert.Equal(maxu, Element<NumericUpDown>(form2, "numericUpDown_u").Maximum);
             Assert.Equal(maxid, Element<NumericUpDown>(form2, "numericUpDown_id").Maximum);
+            Assert.Equal(maxulin, Element<NumericUpDown>(form2, "numericUpDown_ulin").Maximum);
             Assert.True(Element<Control>(form2, sichtbar1).Visible);
             Assert.True(Element<Control>(form2, sichtbar2).Visible);
             Assert.False(Element<Control>(form2, verborgen).Visible);
