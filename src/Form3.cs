@@ -413,13 +413,13 @@ namespace JJ_Control_Power_Devices_V10x
                 if (!this.kurve_mess_schreiben && !this.kurve_mess_lesen)
                 {
                     this.textBox_tabelle.Text = "Kurve 1\r\n\r\n";
-                    if (this.textBox_befehle.Lines[1].Contains("sku="))
+                    if (this.textBox_befehle.Text.Contains("sku="))
                         this.textBox_tabelle.Text += "\tu";
-                    if (this.textBox_befehle.Lines[2].Contains("skid="))
+                    if (this.textBox_befehle.Text.Contains("skid="))
                         this.textBox_tabelle.Text += "\tid";
-                    if (this.textBox_befehle.Lines[3].Contains("skdo="))
+                    if (this.textBox_befehle.Text.Contains("skdo="))
                         this.textBox_tabelle.Text += "\tdo";
-                    if (this.textBox_befehle.Lines[4].Contains("sksua="))
+                    if (this.textBox_befehle.Text.Contains("sksua="))
                         this.textBox_tabelle.Text += "\tsua\tsuv\tsup";
                     this.textBox_tabelle.Text += "\tZeit\r\n\r\n";
                     string tabelle = "";
@@ -830,7 +830,7 @@ namespace JJ_Control_Power_Devices_V10x
                 {
                     if (text[i].EndsWith("\n"))
                     {
-                        if (text[i].Contains("Fehler\n") || text[i].Contains("Schreibschutz aktiv\n") || text[i].Contains("Befehl_unbekannt\n"))
+                        if (text[i].Contains("Fehler\n") || text[i].Contains("Schreibschutz aktiv\n") || text[i].Contains("Befehl unbekannt\n"))
                         {
                             this.s_senden = GlobalRef.s_modul + "k1wpon\r";
                             this.s_lesen_befehle = "";
@@ -844,7 +844,7 @@ namespace JJ_Control_Power_Devices_V10x
                             this.button_kurve_auslesen.FlatAppearance.MouseOverBackColor = Color.FromArgb(200, 230, 255);
                             this.button_mess_auslesen.BackColor = Color.FromArgb(255, 245, 170);
                             this.button_mess_auslesen.FlatAppearance.MouseOverBackColor = Color.FromArgb(200, 230, 255);
-                            if (text[i].Contains("Befehl_unbekannt\n"))
+                            if (text[i].Contains("Befehl unbekannt\n"))
                             {
                                 if (!GlobalRef.english)
                                     MessageBox.Show("Kommunikationsfehler!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
