@@ -145,6 +145,23 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             return Klicken(MeldungsFenster().Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == knopf));
         }
 
+        // Mono's file dialog as the user fills it: the file's name, then Open or Save.
+        public static async Task DateiWaehlen(string pfad)
+        {
+            // The dialog starts in the user's desktop folder, which a bare CI home lacks.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+            await Bis(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm"), 20,
+                () => string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text)));
+            Form dialog = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "DialogForm");
+            ComboBox name = Alle<ComboBox>(dialog).Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+            Button knopf = Alle<Button>(dialog).Single(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
+            name.Text = pfad;
+            await Klicken(knopf);
+        }
+
+        static System.Collections.Generic.IEnumerable<T> Alle<T>(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => Alle<T>(c).Concat(c is T t ? new[] { t } : new T[0]));
+
         static Form MeldungsFenster() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
 
         // Form1 as the user starts it, English or German.
