@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -105,8 +104,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 Text(form3, feld).Text = MitDo + feld;
                 await Klicken(Element<Button>(form3, "button_pc_" + feld + "_speichern"));
                 await DateiWaehlen(datei);
-                await Bis(() => File.Exists(datei) && File.ReadAllText(datei) == MitDo + feld, 20,
-                    () => datei + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text + ":" + f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f))));
+                await Bis(() => File.Exists(datei) && File.ReadAllText(datei) == MitDo + feld);
                 Text(form3, feld).Text = "";
                 await Klicken(Element<Button>(form3, feld == "eingabemodus" ? "button_pc_einagbemodus_oeffnen" : "button_pc_" + feld + "_oeffnen"));
                 await DateiWaehlen(datei);

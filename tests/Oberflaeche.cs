@@ -45,11 +45,12 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 SynchronizationContext.SetSynchronizationContext(kontext);
                 gestartet.SetResult(test());
             }, null);
+            Assert.True(gestartet.Task.Wait(TimeSpan.FromSeconds(60)), "Oberfläche antwortet nicht");
             Task lauf = gestartet.Task.Result;
             bool fertig = ((IAsyncResult)lauf).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(sekunden));
             var aufraeumen = new TaskCompletionSource<Task>();
             kontext.Post(_ => aufraeumen.SetResult(AllesSchliessen()), null);
-            Assert.True(aufraeumen.Task.Result.Wait(TimeSpan.FromSeconds(60)), "Fenster nicht geschlossen");
+            Assert.True(aufraeumen.Task.Wait(TimeSpan.FromSeconds(60)) && aufraeumen.Task.Result.Wait(TimeSpan.FromSeconds(60)), "Fenster nicht geschlossen");
             Geraet.AlleBeenden();
             Assert.True(fertig, "Zeit abgelaufen");
             lauf.GetAwaiter().GetResult();
@@ -80,7 +81,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 {
                     timer.Dispose();
                     if (erfuellt) fertig.SetResult(true);
-                    else fertig.SetException(new TimeoutException("Bedingung nicht erfüllt " + zustand?.Invoke()));
+                    else fertig.SetException(new TimeoutException("Bedingung nicht erfüllt " + (zustand ?? Fenster)()));
                 }
             };
             timer.Start();
@@ -114,6 +115,10 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             feld.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(feld, new object[] { e });
 
         public static Task Warten(int millisekunden) => Task.Delay(millisekunden);
+
+        // The open windows, with the text of a message box.
+        static string Fenster() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" +
+            (f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? f.Text)));
 
         public static T Formular<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault();
 
@@ -150,8 +155,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         {
             // The dialog starts in the user's desktop folder, which a bare CI home lacks.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
-            await Bis(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm"), 20,
-                () => string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text)));
+            await Bis(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm"));
             Form dialog = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "DialogForm");
             ComboBox name = Alle<ComboBox>(dialog).Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
             Button knopf = Alle<Button>(dialog).Single(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");

@@ -3,10 +3,12 @@
 // sends, reads it back and derives the actual values from the setpoints.
 // Usage: mono Device.exe [type code, default 01024] [--modul N] [--antwort name text to answer it with]
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 
 namespace JJ_Control_Power_Devices_V10x.Geraet
 {
@@ -32,7 +34,9 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
         static readonly Dictionary<string, string> antworten = new Dictionary<string, string>();
         static bool schreibschutz = true;
         static string modul = "";
-        static Stream ausgabe;
+        // Answers go out on a thread of their own, so the line is always read, as a device does
+        // while the program is not reading its answers.
+        static readonly BlockingCollection<byte[]> ausgabe = new BlockingCollection<byte[]>();
 
         public static void Main(string[] args)
         {
@@ -62,7 +66,16 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
             werte["temp1"] = 25;
             werte["temp2"] = 25;
 
-            ausgabe = Console.OpenStandardOutput();
+            Stream stdout = Console.OpenStandardOutput();
+            var schreiber = new Thread(() =>
+            {
+                foreach (byte[] bytes in ausgabe.GetConsumingEnumerable())
+                {
+                    stdout.Write(bytes, 0, bytes.Length);
+                    stdout.Flush();
+                }
+            });
+            schreiber.Start();
             Stream eingabe = Console.OpenStandardInput();
             var zeile = new StringBuilder();
             int b;
@@ -75,6 +88,8 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
                 }
                 else zeile.Append((char)b);
             }
+            ausgabe.CompleteAdding();
+            schreiber.Join();
         }
 
         static void Zeile(string zeile)
@@ -91,9 +106,7 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
             string antwort = Befehl(zeile);
             if (antwort != null)
             {
-                byte[] bytes = Encoding.ASCII.GetBytes(adresse + antwort + "\n\r");
-                ausgabe.Write(bytes, 0, bytes.Length);
-                ausgabe.Flush();
+                ausgabe.Add(Encoding.ASCII.GetBytes(adresse + antwort + "\n\r"));
             }
         }
 
