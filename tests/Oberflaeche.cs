@@ -117,8 +117,10 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public static Task Warten(int millisekunden) => Task.Delay(millisekunden);
 
         // The open windows, with the text of a message box.
-        static string Fenster() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" +
-            (f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? f.Text)));
+        static string Fenster() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + (MeldungsText(f) ?? f.Text)));
+
+        static string MeldungsText(Form form) =>
+            (string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
 
         public static T Formular<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault();
 
@@ -134,7 +136,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public static async Task<string> Meldung()
         {
             await Bis(() => MeldungsFenster() != null);
-            return (string)MeldungsFenster().GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MeldungsFenster());
+            return MeldungsText(MeldungsFenster());
         }
 
         // A full polling cycle passes without a message box.
@@ -168,7 +170,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
 
         static Form MeldungsFenster() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
 
-        // Form1 as the user starts it, English or German.
+        // Form1 as the program starts it.
         public static Form1 Start()
         {
             var form1 = new Form1();
