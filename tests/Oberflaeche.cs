@@ -203,6 +203,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public Geraet(string argumente = "01024")
         {
             Link = "/dev/ttyUSB" + Interlocked.Increment(ref nummer);
+            File.Delete(Link);
             string exe = Path.Combine(Path.GetDirectoryName(typeof(Geraet).Assembly.Location), "Device.exe");
             socat = Process.Start(new ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + Link + " \"EXEC:mono " + exe + " " + argumente + "\"") { UseShellExecute = false });
@@ -215,8 +216,9 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         {
             foreach (Geraet geraet in laufende)
             {
-                if (!geraet.socat.HasExited) geraet.socat.Kill();
-                geraet.socat.WaitForExit(5000);
+                // SIGTERM, so that socat removes its link.
+                if (!geraet.socat.HasExited) Process.Start("kill", geraet.socat.Id.ToString()).WaitForExit();
+                if (!geraet.socat.WaitForExit(5000)) geraet.socat.Kill();
             }
             laufende.Clear();
         }
