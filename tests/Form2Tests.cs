@@ -35,10 +35,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         static async Task<Form2> NeuVerbinden(IDictionary<string, decimal> werte)
         {
             await Warten(3000);
-            await Klicken(Element<Button>(Formular<Form2>(), "button_beenden"));
-            await Bis(() => Formular<Form2>() == null);
-            await Klicken(Element<Button>(Formular<Form1>(), "button_ok"));
-            Form2 form2 = await Oeffnet<Form2>();
+            Form2 form2 = await ErneutVerbinden();
             await Gleich(form2, werte);
             return form2;
         }
@@ -66,7 +63,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public void SollwerteWerdenGespeichertUndZurueckGelesen() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01024"));
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await Rundreise(form2, new Dictionary<string, decimal>
             {
                 ["u"] = 15000, ["id"] = 250, ["is"] = 300, ["p"] = 50, ["um"] = 20000, ["ulin"] = 30000,
@@ -83,17 +80,17 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Form2 form2 = await Verbinden(new Geraet("01024"));
             Tippen(Feld(form2, "u"), 15000);
             Tippen(Feld(form2, "id"), 250);
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "15000");
-            await Bis(() => Element<TextBox>(form2, "textBox_ii").Text == 250m.ToString("0.0"));
-            await Bis(() => Element<TextBox>(form2, "textBox_pi").Text == 37.5m.ToString("0.000"));
-            await Bis(() => Element<TextBox>(form2, "textBox_uik").Text == "15000");
+            await Zeigt(form2, "textBox_ui", "15000");
+            await Zeigt(form2, "textBox_ii", 250m.ToString("0.0"));
+            await Zeigt(form2, "textBox_pi", 37.5m.ToString("0.000"));
+            await Zeigt(form2, "textBox_uik", "15000");
         });
 
         [Fact]
         public void WerteDerAktionenInMillisekunden() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01024"));
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             var werte = new Dictionary<string, decimal>();
             foreach (string name in ("tsuzw tsuza tsup tsua tsuv tsidzw tsidza tsidp tsida tsidv tpuzw tpuza tpup tpui tpur tpuf tpua " +
                 "tpidzw tpidza tpidp tpidi tpidr tpidf tpida tpdo1zw tpdo1za tpdo1p tpdo1i tpdo2zw tpdo2za tpdo2p tpdo2i tmzw tmza tabz " +
@@ -116,20 +113,20 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public void SchalterKommenZurueck() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01024"));
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await Schalten(form2, "radioButton_un_on", "radioButton_un_off");
             await Schalten(form2, "radioButton_idn_on", "radioButton_idn_off");
             await Schalten(form2, "radioButton_sen_on", "radioButton_sen_off");
             await Schalten(form2, "radioButton_suikm_uim", "radioButton_suikm_uik");
             await Schalten(form2, "radioButton_shutd_on", "radioButton_shutd_off");
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "0");
+            await Zeigt(form2, "textBox_ui", "0");
         });
 
         [Fact]
         public void AnalogeEingaengeKommenZurueck() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01291"));
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             foreach (string box in new[] { "checkBox_saf_umod", "checkBox_saf_id" })
                 await Klicken(Element<CheckBox>(form2, box));
             await Warten(500);
@@ -144,11 +141,11 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public void StufenAendernStellenUndTeiler() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01024"));
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await Klicken(Element<RadioButton>(form2, "radioButton_mvu_100uv"));
             await Bis(() => Feld(form2, "u").DecimalPlaces == 1 && Element<TextBox>(form2, "textBox_ui").Text == 1200m.ToString("0.0"));
             Tippen(Feld(form2, "u"), 1500.5m);
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == 1500.5m.ToString("0.0"));
+            await Zeigt(form2, "textBox_ui", 1500.5m.ToString("0.0"));
 
             await Klicken(Element<RadioButton>(form2, "radioButton_mvid_10ua_10ma"));
             await Bis(() => Feld(form2, "id").DecimalPlaces == 2 && Feld(form2, "tsida").Increment == 0.01m);
@@ -184,7 +181,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public void TriggerKommenZurueck() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01024"));
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await Schalten(form2, "radioButton_te0m_2", "radioButton_te0m_0");
             await Schalten(form2, "radioButton_te0m_1", "radioButton_te0m_0");
             await Schalten(form2, "radioButton_te0q_3", "radioButton_te0q_1");

@@ -48,7 +48,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Form2 form2 = await Verbinden(new Geraet("01024"));
             await Schliessen(await Oeffnen(form2));
             Tippen(Element<NumericUpDown>(form2, "numericUpDown_u"), 15000);
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "15000");
+            await Zeigt(form2, "textBox_ui", "15000");
         });
 
         [Fact]
@@ -113,6 +113,14 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Directory.Delete(ordner, true);
         });
 
+        // The target box emptied, then converted into from the other box.
+        static async Task Umwandeln(Form3 form3, string umwandlung, string ziel, string erwartet)
+        {
+            Text(form3, ziel).Text = "";
+            await Klicken(Element<Button>(form3, "button_" + umwandlung));
+            Assert.Equal(erwartet, Text(form3, ziel).Text);
+        }
+
         [Theory]
         [InlineData(MitDo, "\tu\tid\tdo\tsua\tsuv\tsup\tZeit", "kuiddosu1\r\n1000\r\n200\r\n1\r\n10\r\n20\r\n30\r\n100\r\n", "0\t1000\t200\t1\t10\t20\t30\t100\r\n")]
         [InlineData(OhneDo, "\tu\tid\tsua\tsuv\tsup\tZeit", "kuidsu1\r\n1000\r\n200\r\n10\r\n20\r\n30\r\n100\r\n", "0\t1000\t200\t10\t20\t30\t100\r\n")]
@@ -128,19 +136,10 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Assert.StartsWith(eingabeAnfang, eingabemodus);
             Assert.EndsWith("\r\ne\r\n", eingabemodus);
 
-            Text(form3, "befehle").Text = "";
-            await Klicken(Element<Button>(form3, "button_tabelle_in_befehle"));
-            Assert.Equal(befehle, Text(form3, "befehle").Text);
-            Text(form3, "eingabemodus").Text = "";
-            await Klicken(Element<Button>(form3, "button_tabelle_in_eingabemodus"));
-            Assert.Equal(eingabemodus, Text(form3, "eingabemodus").Text);
-
-            Text(form3, "befehle").Text = "";
-            await Klicken(Element<Button>(form3, "button_eingabemodus_in_befehle"));
-            Assert.Equal(befehle, Text(form3, "befehle").Text);
-            Text(form3, "tabelle").Text = "";
-            await Klicken(Element<Button>(form3, "button_eingabemodus_in_tabelle"));
-            Assert.Equal(tabelle, Text(form3, "tabelle").Text);
+            await Umwandeln(form3, "tabelle_in_befehle", "befehle", befehle);
+            await Umwandeln(form3, "tabelle_in_eingabemodus", "eingabemodus", eingabemodus);
+            await Umwandeln(form3, "eingabemodus_in_befehle", "befehle", befehle);
+            await Umwandeln(form3, "eingabemodus_in_tabelle", "tabelle", tabelle);
         });
 
         [Fact]

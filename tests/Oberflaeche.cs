@@ -122,6 +122,9 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         static string MeldungsText(Form form) =>
             (string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
 
+        // Waits until the text box shows the text.
+        public static Task Zeigt(Form form, string textBox, string text) => Bis(() => Element<TextBox>(form, textBox).Text == text);
+
         public static T Formular<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault();
 
         public static T Element<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
@@ -188,6 +191,15 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Element<ComboBox>(form1, "comboBox_baudrate").SelectedIndex = 4;
             Element<RadioButton>(form1, rack).PerformClick();
             await Klicken(Element<Button>(form1, "button_ok"));
+            return await Oeffnet<Form2>();
+        }
+
+        // Form2 closed with Beenden, then OK in Form1 again.
+        public static async Task<Form2> ErneutVerbinden()
+        {
+            await Klicken(Element<Button>(Formular<Form2>(), "button_beenden"));
+            await Bis(() => Formular<Form2>() == null);
+            await Klicken(Element<Button>(Formular<Form1>(), "button_ok"));
             return await Oeffnet<Form2>();
         }
     }

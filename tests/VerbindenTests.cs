@@ -13,7 +13,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Form2 form2 = await Verbinden(new Geraet("01024"));
             Assert.True(Element<Control>(form2, "panel_erl").Visible);
             Assert.Equal(60000, Element<NumericUpDown>(form2, "numericUpDown_u").Maximum);
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await Bis(() => Element<NumericUpDown>(form2, "numericUpDown_igs").Value == 1000);
             await KeineMeldung();
         });
@@ -33,7 +33,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Assert.True(Element<Control>(form2, sichtbar1).Visible);
             Assert.True(Element<Control>(form2, sichtbar2).Visible);
             Assert.False(Element<Control>(form2, verborgen).Visible);
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await KeineMeldung();
         });
 
@@ -41,7 +41,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         public void VerbindenUeberRackModul() => Ausfuehren(async () =>
         {
             Form2 form2 = await Verbinden(new Geraet("01024 --modul 2"), "radioButton_rack_2");
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            await Zeigt(form2, "textBox_ui", "12000");
             await KeineMeldung();
         });
 
@@ -66,14 +66,10 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         [Fact]
         public void BeendenSchliesstPortUndErneutVerbinden() => Ausfuehren(async () =>
         {
-            var geraet = new Geraet("01024");
-            Form2 form2 = await Verbinden(geraet);
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
-            await Klicken(Element<Button>(form2, "button_beenden"));
-            await Bis(() => Formular<Form2>() == null);
-            await Klicken(Element<Button>(Formular<Form1>(), "button_ok"));
-            form2 = await Oeffnet<Form2>();
-            await Bis(() => Element<TextBox>(form2, "textBox_ui").Text == "12000");
+            Form2 form2 = await Verbinden(new Geraet("01024"));
+            await Zeigt(form2, "textBox_ui", "12000");
+            form2 = await ErneutVerbinden();
+            await Zeigt(form2, "textBox_ui", "12000");
         });
     }
 }

@@ -157,7 +157,6 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
 
         static long Lesen(string name)
         {
-            long wert;
             long ui = Wert("shutd") == 1 ? 0 : Wert("u");
             switch (name)
             {
@@ -167,22 +166,30 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
                 case "uf": return Wert("u");
             }
             if (Kurve.Contains(name))
-                return kurve.TryGetValue(Wert("ska") + name, out wert) ? wert : 0;
+                return Gespeichert(kurve, "ska", name);
             if (name.StartsWith("mk") && name != "mka")
-                return messung.TryGetValue(Wert("mka") + name, out wert) ? wert : 0;
+                return Gespeichert(messung, "mka", name);
             if (name.StartsWith("mfk") && name != "mfka")
-                return messung.TryGetValue(Wert("mfka") + name, out wert) ? wert : 0;
+                return Gespeichert(messung, "mfka", name);
             return Wert(name);
+        }
+
+        // A memory's value at the address that the command `adresse` selected.
+        static long Gespeichert(Dictionary<string, long> speicher, string adresse, string name)
+        {
+            long wert;
+            return speicher.TryGetValue(Wert(adresse) + name, out wert) ? wert : 0;
         }
 
         // An action with a measuring bit records the actual values at addresses 0..99.
         static void Messen(string speicher)
         {
+            long ui = Lesen("ui"), ii = Lesen("ii"), uim = Lesen("uim");
             for (int adresse = 0; adresse < 100; adresse++)
             {
-                messung[adresse + speicher + "ui"] = Lesen("ui");
-                messung[adresse + speicher + "ii"] = Lesen("ii");
-                messung[adresse + speicher + "uim"] = Lesen("uim");
+                messung[adresse + speicher + "ui"] = ui;
+                messung[adresse + speicher + "ii"] = ii;
+                messung[adresse + speicher + "uim"] = uim;
             }
         }
     }

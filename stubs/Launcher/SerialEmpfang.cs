@@ -2,6 +2,7 @@
 // A WinForms timer on the UI thread looks at every open form's SerialPort fields and, where bytes
 // wait, raises DataReceived through Mono's internal SerialPort.OnDataReceived.
 using System;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
@@ -15,6 +16,7 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
             BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
         static readonly ConstructorInfo argsKonstruktor = typeof(SerialDataReceivedEventArgs).GetConstructor(
             BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialData) }, null);
+        static readonly Dictionary<Type, FieldInfo[]> portFelder = new Dictionary<Type, FieldInfo[]>();
         static Timer timer;
         static bool laeuft;
 
@@ -33,9 +35,9 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
             try
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                    foreach (FieldInfo feld in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                    foreach (FieldInfo feld in PortFelder(form.GetType()))
                     {
-                        var port = feld.GetValue(form) as SerialPort;
+                        var port = (SerialPort)feld.GetValue(form);
                         if (port != null && port.IsOpen && Wartet(port))
                             onDataReceived.Invoke(port, new[] { argsKonstruktor.Invoke(new object[] { SerialData.Chars }) });
                     }
@@ -44,6 +46,16 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
             {
                 laeuft = false;
             }
+        }
+
+        // A form type's SerialPort fields, looked up once.
+        static FieldInfo[] PortFelder(Type typ)
+        {
+            FieldInfo[] felder;
+            if (!portFelder.TryGetValue(typ, out felder))
+                portFelder[typ] = felder = typ.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Where(f => f.FieldType == typeof(SerialPort)).ToArray();
+            return felder;
         }
 
         // A line whose other end is gone raises no event.
