@@ -57,16 +57,15 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             Form2 form2 = await Verbinden(new Geraet("01024"));
             Form3 form3 = await Oeffnen(form2);
             await KurveEinlesen(form3, MitDo);
-            await Warten(2000);
-            await Schliessen(form3);
-
-            form3 = await Oeffnen(form2);
+            Button einlesen = Element<Button>(form3, "button_kurve_einlesen");
+            await Bis(() => einlesen.BackColor == System.Drawing.Color.DarkSeaGreen);
+            await Bis(() => einlesen.BackColor == System.Drawing.Color.FromArgb(255, 245, 170));
             Element<NumericUpDown>(form3, "numericUpDown_k1f").Value = 0;
             Element<NumericUpDown>(form3, "numericUpDown_k1l").Value = 1;
             await Klicken(Element<Button>(form3, "button_kurve_auslesen"));
-            await Bis(() => Text(form3, "befehle").Text == MitDo, 20, () => Text(form3, "befehle").Text);
-            Assert.Equal("Kurve 1\r\n\r\n\tu\tid\tdo\tsua\tsuv\tsup\tZeit\r\n\r\n0\t1000\t200\t1\t10\t20\t30\t100\r\n1\t2000\t300\t2\t11\t21\t31\t200\r\n",
-                Text(form3, "tabelle").Text);
+            await Bis(() => Text(form3, "tabelle").Text == "Kurve 1\r\n\r\n\tu\tid\tdo\tsua\tsuv\tsup\tZeit\r\n\r\n0\t1000\t200\t1\t10\t20\t30\t100\r\n1\t2000\t300\t2\t11\t21\t31\t200\r\n",
+                20, () => Text(form3, "tabelle").Text);
+            Assert.Equal(MitDo, Text(form3, "befehle").Text);
         });
 
         [Fact]

@@ -120,7 +120,7 @@ namespace JJ_Control_Power_Devices_V10x.Geraet
             if (name == "k1wpoff" || name == "k1wpon")
             {
                 schreibschutz = name == "k1wpon";
-                return null;
+                return name;
             }
             long wert = 0;
             if (!Befehle.Contains(name) || (!abfrage && (teile.Length < 2 || !long.TryParse(teile[1], out wert))))
