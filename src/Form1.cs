@@ -177,6 +177,7 @@ namespace JJ_Control_Power_Devices_V10x
         private void SerialPort1_DataReceived(object sender, 
                     SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired) { BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e); return; }
             try
             {
                 int length, i, j;
@@ -184,7 +185,7 @@ namespace JJ_Control_Power_Devices_V10x
                 length = serialPort1.BytesToRead;
                 if (length > 0)
                 {
-                    serialPort1.Read(array_einlesen, merker_array_1, length);
+                    length = serialPort1.Read(array_einlesen, merker_array_1, length);
 
                     merker_array_1 += length;
                 }

@@ -875,7 +875,10 @@ namespace JJ_Control_Power_Devices_V10x
                 numericUpDown_tsidzw.BackColor = System.Drawing.Color.White;
             }
             else
+            {
                 numericUpDown_tsidzw.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+                tsidzw_abfragen = false;
+            }
         }
         private void NumericUpDown_tsidzw_Leave(object sender, EventArgs e)
         {

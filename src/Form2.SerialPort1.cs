@@ -9,6 +9,7 @@ namespace JJ_Control_Power_Devices_V10x
 	{
 		private void SerialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
 		{
+			if (InvokeRequired) { BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e); return; }
 			int i, j, h;
 			decimal k;
 			string[] werte = new string[100000];

@@ -160,7 +160,7 @@ namespace JJ_Control_Power_Devices_V10x
                     this.button_kurve_einlesen.FlatAppearance.MouseOverBackColor = Color.DarkSeaGreen;
                     this.kurve_mess_schreiben = true;
                     string befehle = "";
-                    for (int i = 0; i < this.textBox_befehle.Lines.Length - 1; i++)
+                    for (int i = 0; i < this.textBox_befehle.Lines.Length - (this.textBox_befehle.Text.EndsWith("\n") ? 1 : 0); i++)
                         befehle += GlobalRef.s_modul + this.textBox_befehle.Lines[i] + "\r";
                     befehle = befehle.Replace("=", " ");
                     this.s_senden += GlobalRef.s_modul + "k1wpoff\r" + befehle + GlobalRef.s_modul + "k1wpon\r";
@@ -181,7 +181,7 @@ namespace JJ_Control_Power_Devices_V10x
             {
                 this.button_kurve_auslesen.BackColor = Color.DarkSeaGreen;
                 this.button_kurve_auslesen.FlatAppearance.MouseOverBackColor = Color.DarkSeaGreen;
-                this.kurve_mess_lesen = true;
+                this.kurve_mess_lesen = this.numericUpDown_k1f.Value <= this.numericUpDown_k1l.Value;
                 this.textBox_befehle.Text = "";
                 this.textBox_tabelle.Text = "Kurve 1\r\n\r\n";
                 this.textBox_tabelle.Text += "\tu\tid";
@@ -214,7 +214,7 @@ namespace JJ_Control_Power_Devices_V10x
             {
                 this.button_mess_auslesen.BackColor = Color.DarkSeaGreen;
                 this.button_mess_auslesen.FlatAppearance.MouseOverBackColor = Color.DarkSeaGreen;
-                this.kurve_mess_lesen = true;
+                this.kurve_mess_lesen = this.numericUpDown_mkf.Value <= this.numericUpDown_mkl.Value;
                 this.textBox_befehle.Text = "";
                 this.textBox_tabelle.Text = "Messen\r\n\r\n";
                 this.textBox_tabelle.Text += "\tui\tii\tuim\r\n\r\n";
@@ -241,7 +241,7 @@ namespace JJ_Control_Power_Devices_V10x
             {
                 this.button_messf_auslesen.BackColor = Color.DarkSeaGreen;
                 this.button_messf_auslesen.FlatAppearance.MouseOverBackColor = Color.DarkSeaGreen;
-                this.kurve_mess_lesen = true;
+                this.kurve_mess_lesen = this.numericUpDown_mfkf.Value <= this.numericUpDown_mfkl.Value;
                 this.textBox_befehle.Text = "";
                 this.textBox_tabelle.Text = "Messen fast\r\n\r\n";
                 this.textBox_tabelle.Text += "\tui\tii\tuim\r\n\r\n";
@@ -286,6 +286,7 @@ namespace JJ_Control_Power_Devices_V10x
                             this.textBox_tabelle.Text = reader.ReadToEnd();
                         if (textbox == 3)
                             this.textBox_eingabemodus.Text = reader.ReadToEnd();
+                        reader.Close();
                     }
                 }
                 else
@@ -314,14 +315,25 @@ namespace JJ_Control_Power_Devices_V10x
 
                 if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    StreamWriter writer = new StreamWriter(this.saveFileDialog1.FileName);
-                    if (textbox == 1)
-                        writer.Write(this.textBox_befehle.Text);
-                    if (textbox == 2)
-                        writer.Write(this.textBox_tabelle.Text);
-                    if (textbox == 3)
-                        writer.Write(this.textBox_eingabemodus.Text);
-                    writer.Close();
+                    try
+                    {
+                        using (StreamWriter writer = new StreamWriter(this.saveFileDialog1.FileName))
+                        {
+                            if (textbox == 1)
+                                writer.Write(this.textBox_befehle.Text);
+                            if (textbox == 2)
+                                writer.Write(this.textBox_tabelle.Text);
+                            if (textbox == 3)
+                                writer.Write(this.textBox_eingabemodus.Text);
+                        }
+                    }
+                    catch
+                    {
+                        if (!GlobalRef.english)
+                            MessageBox.Show("Fehler beim Speichern der Datei!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        else
+                            MessageBox.Show("Problem saving file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             else
@@ -423,7 +435,7 @@ namespace JJ_Control_Power_Devices_V10x
                         this.textBox_tabelle.Text += "\tsua\tsuv\tsup";
                     this.textBox_tabelle.Text += "\tZeit\r\n\r\n";
                     string tabelle = "";
-                    for (int i = 0; i < this.textBox_befehle.Lines.Length - 1; i++)
+                    for (int i = 0; i < this.textBox_befehle.Lines.Length - (this.textBox_befehle.Text.EndsWith("\n") ? 1 : 0); i++)
                     {
                         if (this.textBox_befehle.Lines[i].Contains("ska="))
                             tabelle += this.textBox_befehle.Lines[i].Remove(0, 1 + this.textBox_befehle.Lines[i].IndexOf("=")) + "\t";
@@ -478,7 +490,7 @@ namespace JJ_Control_Power_Devices_V10x
                         eingabemodus += "su";
                     eingabemodus += "1\r\n";
 
-                    for (int i = 0; i < this.textBox_befehle.Lines.Length - 1; i++)
+                    for (int i = 0; i < this.textBox_befehle.Lines.Length - (this.textBox_befehle.Text.EndsWith("\n") ? 1 : 0); i++)
                     {
                         if (!this.textBox_befehle.Lines[i].Contains("ska="))
                         {
@@ -511,7 +523,7 @@ namespace JJ_Control_Power_Devices_V10x
                 if (!this.kurve_mess_schreiben && !this.kurve_mess_lesen)
                 {
                     string befehle = "";
-                    for (int i = 4; i < this.textBox_tabelle.Lines.Length - 1; i++)
+                    for (int i = 4; i < this.textBox_tabelle.Lines.Length - (this.textBox_tabelle.Text.EndsWith("\n") ? 1 : 0); i++)
                     {
                         string text = this.textBox_tabelle.Lines[i];
                         befehle += "ska=" + text.Substring(0, text.IndexOf("\t")) + "\r\n";
@@ -579,7 +591,7 @@ namespace JJ_Control_Power_Devices_V10x
                         eingabemodus = eingabemodus.Remove(eingabemodus.IndexOf("a"));
                     this.textBox_eingabemodus.Text = "k" + eingabemodus + "1\r\n";
                     string tabelle = "";
-                    for (int i = 4; i < this.textBox_tabelle.Lines.Length - 1; i++)
+                    for (int i = 4; i < this.textBox_tabelle.Lines.Length - (this.textBox_tabelle.Text.EndsWith("\n") ? 1 : 0); i++)
                     {
                         tabelle += this.textBox_tabelle.Lines[i].Remove(0, 1 + this.textBox_tabelle.Lines[i].IndexOf("\t")).Replace("\t", "\r\n") + "\r\n";
                     }
@@ -817,6 +829,7 @@ namespace JJ_Control_Power_Devices_V10x
 		#region Antwort_von_Geraet
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (this.InvokeRequired) { this.BeginInvoke(new SerialDataReceivedEventHandler(this.SerialPort1_DataReceived), sender, e); return; }
             int i, j;
             string[] text = new string[100000];
             try

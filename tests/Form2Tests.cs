@@ -84,6 +84,12 @@ namespace JJ_Control_Power_Devices_V10x.Tests
             await Zeigt(form2, "textBox_ii", 250m.ToString("0.0"));
             await Zeigt(form2, "textBox_pi", 37.5m.ToString("0.000"));
             await Zeigt(form2, "textBox_uik", "15000");
+
+            // An answer raised on the driver's thread reaches the window on its own thread.
+            Element<TextBox>(form2, "textBox_ui").Text = "";
+            Assert.True(AmTreiberThread(form2, "ui?\r"));
+            Assert.Equal("", Element<TextBox>(form2, "textBox_ui").Text);
+            await Zeigt(form2, "textBox_ui", "15000");
         });
 
         [Fact]
@@ -97,7 +103,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 "tu tid tdo tfsuzw tfsuza tfsup tfsua tfsidzw tfsidza tfsidp tfsida tfpuzw tfpuza tfpup tfpui tfpua " +
                 "tfpidzw tfpidza tfpidp tfpidi tfpida tfmzw tfmza tfabz").Split(' '))
                 werte[name] = Math.Min(Feld(form2, name).Maximum, 5);
-            await Rundreise(form2, werte, NeuVerbinden);
+            await Rundreise(form2, werte, ZurueckLesen);
         });
     
         // A choice clicked; the other one then set on the screen alone: the poll brings back the device's.

@@ -56,10 +56,15 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         {
             Form2 form2 = await Verbinden(new Geraet("01024"));
             Form3 form3 = await Oeffnen(form2);
-            await KurveEinlesen(form3, MitDo);
+            await KurveEinlesen(form3, MitDo.TrimEnd());
             Button einlesen = Element<Button>(form3, "button_kurve_einlesen");
             await Bis(() => einlesen.BackColor == System.Drawing.Color.DarkSeaGreen);
             await Bis(() => einlesen.BackColor == System.Drawing.Color.FromArgb(255, 245, 170));
+            // First above last: nothing to read, and the read after it runs.
+            Element<NumericUpDown>(form3, "numericUpDown_k1f").Value = 1;
+            Element<NumericUpDown>(form3, "numericUpDown_k1l").Value = 0;
+            await Klicken(Element<Button>(form3, "button_kurve_auslesen"));
+            await Warten(500);
             Element<NumericUpDown>(form3, "numericUpDown_k1f").Value = 0;
             Element<NumericUpDown>(form3, "numericUpDown_k1l").Value = 1;
             await Klicken(Element<Button>(form3, "button_kurve_auslesen"));
@@ -110,6 +115,11 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 await Bis(() => Text(form3, feld).Text == MitDo + feld);
             }
             Directory.Delete(ordner, true);
+
+            // A file that cannot be written is reported.
+            await Klicken(Element<Button>(form3, "button_pc_befehle_speichern"));
+            await DateiWaehlen("/proc/befehle.txt");
+            Assert.Equal("Fehler beim Speichern der Datei!", await Meldung());
         });
 
         // The target box emptied, then converted into from the other box.
@@ -185,6 +195,11 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         {
             Form3 form3 = await Oeffnen(await Verbinden(new Geraet("01024")));
             await KurveEinlesen(form3, "ska=0\r\nskx=5\r\n");
+            Assert.Equal("Kommunikationsfehler!", await Meldung());
+            await Antworten("OK");
+
+            // The answer raised on the driver's thread is shown from the window's own thread.
+            Assert.True(AmTreiberThread(form3, "skx 5\r"));
             Assert.Equal("Kommunikationsfehler!", await Meldung());
         });
 

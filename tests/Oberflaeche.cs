@@ -114,6 +114,16 @@ namespace JJ_Control_Power_Devices_V10x.Tests
         static void Ausloesen(Control feld, string methode, EventArgs e) =>
             feld.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(feld, new object[] { e });
 
+        // A real port's driver raises DataReceived on a thread of its own: the command written with the
+        // UI thread held, then the event raised from another thread; true once that returns.
+        public static bool AmTreiberThread(Form form, string befehl)
+        {
+            var port = (System.IO.Ports.SerialPort)form.GetType().GetField("serialPort1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            port.Write(befehl);
+            Thread.Sleep(500);
+            return Task.Run(() => SerialEmpfang.Ausloesen(port)).Wait(5000);
+        }
+
         public static Task Warten(int millisekunden) => Task.Delay(millisekunden);
 
         // The open windows, with the text of a message box.

@@ -39,7 +39,7 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
                     {
                         var port = (SerialPort)feld.GetValue(form);
                         if (port != null && port.IsOpen && Wartet(port))
-                            onDataReceived.Invoke(port, new[] { argsKonstruktor.Invoke(new object[] { SerialData.Chars }) });
+                            Ausloesen(port);
                     }
             }
             finally
@@ -47,6 +47,10 @@ namespace JJ_Control_Power_Devices_V10x.Stubs
                 laeuft = false;
             }
         }
+
+        // Raises the port's DataReceived on the calling thread.
+        public static void Ausloesen(SerialPort port) =>
+            onDataReceived.Invoke(port, new[] { argsKonstruktor.Invoke(new object[] { SerialData.Chars }) });
 
         // A form type's SerialPort fields, looked up once.
         static FieldInfo[] PortFelder(Type typ)
