@@ -13,7 +13,6 @@ namespace JJ_Control_Power_Devices_V10x
 {
     public partial class Form2 : Form
     {
-        #region Component for 7.(part8)
         private void InitializeComponentPart8()
         {
             this.Controls.Add(this.label_werte_aktionen_f);
@@ -259,6 +258,5 @@ namespace JJ_Control_Power_Devices_V10x
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-        #endregion
     }
 }

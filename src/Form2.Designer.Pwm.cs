@@ -5,13 +5,6 @@ using System.Windows.Forms;
 namespace JJ_Control_Power_Devices_V10x {
     public partial class Form2 : Form {
 
-        /*\
-        |*|
-        |* Componentenzeichnung routine
-        |*|
-        \*/
-
-        //***************************************************************************__partial_5_*\
         void InitializeComponentPart5() {
             // 
             // numericUpDown_tid
