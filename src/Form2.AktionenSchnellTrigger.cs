@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.Runtime.Remoting;
 using System.Windows.Forms;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace JJ_Control_Power_Devices_V10x
 {

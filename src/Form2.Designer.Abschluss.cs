@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Net.Sockets;
 
 namespace JJ_Control_Power_Devices_V10x
 {

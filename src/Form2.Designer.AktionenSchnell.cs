@@ -6,7 +6,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Resources;
 namespace JJ_Control_Power_Devices_V10x
 {
     public partial class Form2 : Form
