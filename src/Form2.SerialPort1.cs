@@ -53,7 +53,7 @@ namespace JJ_Control_Power_Devices_V10x
 							{
 								if ((k == 60000 | k == 40000 | k == 32000) && numericUpDown_u.DecimalPlaces != 0)
 								{
-									GlobalRef.teiler_u = 10M * 0.1M;
+									GlobalRef.teiler_u = 1.0M;
 									numericUpDown_u.DecimalPlaces = 0;
 									numericUpDown_tu.DecimalPlaces = 0;
 									numericUpDown_tpua.DecimalPlaces = 0;
@@ -67,25 +67,25 @@ namespace JJ_Control_Power_Devices_V10x
 									numericUpDown_te1luim.DecimalPlaces = 0;
 									numericUpDown_te2luim.DecimalPlaces = 0;
 
-									numericUpDown_u.Increment = 10M * 0.1M;
-									numericUpDown_tu.Increment = 10M * 0.1M;
-									numericUpDown_tpua.Increment = 10M * 0.1M;
-									numericUpDown_tsua.Increment = 10M * 0.1M;
-									numericUpDown_tfpua.Increment = 10M * 0.1M;
-									numericUpDown_tfsua.Increment = 10M * 0.1M;
-									numericUpDown_te0lui.Increment = 10M * 0.1M;
-									numericUpDown_te1lui.Increment = 10M * 0.1M;
-									numericUpDown_te2lui.Increment = 10M * 0.1M;
-									numericUpDown_te0luim.Increment = 10M * 0.1M;
-									numericUpDown_te1luim.Increment = 10M * 0.1M;
-									numericUpDown_te2luim.Increment = 10M * 0.1M;
+									numericUpDown_u.Increment = 1.0M;
+									numericUpDown_tu.Increment = 1.0M;
+									numericUpDown_tpua.Increment = 1.0M;
+									numericUpDown_tsua.Increment = 1.0M;
+									numericUpDown_tfpua.Increment = 1.0M;
+									numericUpDown_tfsua.Increment = 1.0M;
+									numericUpDown_te0lui.Increment = 1.0M;
+									numericUpDown_te1lui.Increment = 1.0M;
+									numericUpDown_te2lui.Increment = 1.0M;
+									numericUpDown_te0luim.Increment = 1.0M;
+									numericUpDown_te1luim.Increment = 1.0M;
+									numericUpDown_te2luim.Increment = 1.0M;
 
 									radioButton_mvu_1mv.Checked = true;
 									label_scroll_u.Text = "1";
 								}
 								if ((k == 600000 | k == 400000 | k == 320000) && numericUpDown_u.DecimalPlaces != 1)
 								{
-									GlobalRef.teiler_u = 100M * 0.1M;
+									GlobalRef.teiler_u = 10.0M;
 									numericUpDown_u.DecimalPlaces = 1;
 									numericUpDown_tu.DecimalPlaces = 1;
 									numericUpDown_tpua.DecimalPlaces = 1;
@@ -99,18 +99,18 @@ namespace JJ_Control_Power_Devices_V10x
 									numericUpDown_te1luim.DecimalPlaces = 1;
 									numericUpDown_te2luim.DecimalPlaces = 1;
 
-									numericUpDown_u.Increment = 1M * 0.1M;
-									numericUpDown_tu.Increment = 1M * 0.1M;
-									numericUpDown_tpua.Increment = 1M * 0.1M;
-									numericUpDown_tsua.Increment = 1M * 0.1M;
-									numericUpDown_tfpua.Increment = 1M * 0.1M;
-									numericUpDown_tfsua.Increment = 1M * 0.1M;
-									numericUpDown_te0lui.Increment = 1M * 0.1M;
-									numericUpDown_te1lui.Increment = 1M * 0.1M;
-									numericUpDown_te2lui.Increment = 1M * 0.1M;
-									numericUpDown_te0luim.Increment = 1M * 0.1M;
-									numericUpDown_te1luim.Increment = 1M * 0.1M;
-									numericUpDown_te2luim.Increment = 1M * 0.1M;
+									numericUpDown_u.Increment = 0.1M;
+									numericUpDown_tu.Increment = 0.1M;
+									numericUpDown_tpua.Increment = 0.1M;
+									numericUpDown_tsua.Increment = 0.1M;
+									numericUpDown_tfpua.Increment = 0.1M;
+									numericUpDown_tfsua.Increment = 0.1M;
+									numericUpDown_te0lui.Increment = 0.1M;
+									numericUpDown_te1lui.Increment = 0.1M;
+									numericUpDown_te2lui.Increment = 0.1M;
+									numericUpDown_te0luim.Increment = 0.1M;
+									numericUpDown_te1luim.Increment = 0.1M;
+									numericUpDown_te2luim.Increment = 0.1M;
 
 									radioButton_mvu_100uv.Checked = true;
 									label_scroll_u.Text = "0,1";
@@ -121,7 +121,7 @@ namespace JJ_Control_Power_Devices_V10x
 								if (((k == 3000 | k == 6000) & GlobalRef.max_i_10ua |
 									(k == 25000 | k == 80000 | k == 100000 | k == 120000 | k == 160000 | k == 200000 | k == 240000 | k == 320000 | k == 400000) & !GlobalRef.max_i_10ua) & numericUpDown_id.DecimalPlaces != 0)
 								{
-									GlobalRef.teiler_id = 10M * 0.1M;
+									GlobalRef.teiler_id = 1.0M;
 									numericUpDown_id.DecimalPlaces = 0;
 									numericUpDown_tid.DecimalPlaces = 0;
 									numericUpDown_tpida.DecimalPlaces = 0;
@@ -132,15 +132,15 @@ namespace JJ_Control_Power_Devices_V10x
 									numericUpDown_te1lii.DecimalPlaces = 0;
 									numericUpDown_te2lii.DecimalPlaces = 0;
 
-									numericUpDown_id.Increment = 10M * 0.1M;
-									numericUpDown_tid.Increment = 10M * 0.1M;
-									numericUpDown_tpida.Increment = 10M * 0.1M;
-									numericUpDown_tsida.Increment = 10M * 0.1M;
-									numericUpDown_tfpida.Increment = 10M * 0.1M;
-									numericUpDown_tfsida.Increment = 10M * 0.1M;
-									numericUpDown_te0lii.Increment = 10M * 0.1M;
-									numericUpDown_te1lii.Increment = 10M * 0.1M;
-									numericUpDown_te2lii.Increment = 10M * 0.1M;
+									numericUpDown_id.Increment = 1.0M;
+									numericUpDown_tid.Increment = 1.0M;
+									numericUpDown_tpida.Increment = 1.0M;
+									numericUpDown_tsida.Increment = 1.0M;
+									numericUpDown_tfpida.Increment = 1.0M;
+									numericUpDown_tfsida.Increment = 1.0M;
+									numericUpDown_te0lii.Increment = 1.0M;
+									numericUpDown_te1lii.Increment = 1.0M;
+									numericUpDown_te2lii.Increment = 1.0M;
 
 									if(GlobalRef.max_i_10ma)
 									{
@@ -172,7 +172,7 @@ namespace JJ_Control_Power_Devices_V10x
 								if (((k == 12000 | k == 30000 | k == 60000) & GlobalRef.max_i_10ua |
 									(k == 250000 | k == 800000 | k == 1000000 | k == 1200000) & !GlobalRef.max_i_10ua) & numericUpDown_id.DecimalPlaces != 1)
 								{
-									GlobalRef.teiler_id = 100M * 0.1M;
+									GlobalRef.teiler_id = 10.0M;
 									numericUpDown_id.DecimalPlaces = 1;
 									numericUpDown_tid.DecimalPlaces = 1;
 									numericUpDown_tpida.DecimalPlaces = 1;
@@ -183,15 +183,15 @@ namespace JJ_Control_Power_Devices_V10x
 									numericUpDown_te1lii.DecimalPlaces = 1;
 									numericUpDown_te2lii.DecimalPlaces = 1;
 
-									numericUpDown_id.Increment = 1M * 0.1M;
-									numericUpDown_tid.Increment = 1M * 0.1M;
-									numericUpDown_tpida.Increment = 1M * 0.1M;
-									numericUpDown_tsida.Increment = 1M * 0.1M;
-									numericUpDown_tfpida.Increment = 1M * 0.1M;
-									numericUpDown_tfsida.Increment = 1M * 0.1M;
-									numericUpDown_te0lii.Increment = 1M * 0.1M;
-									numericUpDown_te1lii.Increment = 1M * 0.1M;
-									numericUpDown_te2lii.Increment = 1M * 0.1M;
+									numericUpDown_id.Increment = 0.1M;
+									numericUpDown_tid.Increment = 0.1M;
+									numericUpDown_tpida.Increment = 0.1M;
+									numericUpDown_tsida.Increment = 0.1M;
+									numericUpDown_tfpida.Increment = 0.1M;
+									numericUpDown_tfsida.Increment = 0.1M;
+									numericUpDown_te0lii.Increment = 0.1M;
+									numericUpDown_te1lii.Increment = 0.1M;
+									numericUpDown_te2lii.Increment = 0.1M;
 
 									radioButton_mvid_100ua.Checked = true;
 									label_scroll_id.Text = "0,1";
@@ -199,7 +199,7 @@ namespace JJ_Control_Power_Devices_V10x
 								if (((k == 120000 | k == 300000 | k == 600000) & GlobalRef.max_i_10ua |
 									(k == 16000 | k == 20000 | k == 24000 | k == 32000 | k == 40000) & GlobalRef.max_i_10ma) & numericUpDown_id.DecimalPlaces != 2)
 								{
-									GlobalRef.teiler_id = 1000M * 0.1M;
+									GlobalRef.teiler_id = 100.0M;
 									numericUpDown_id.DecimalPlaces = 2;
 									numericUpDown_tid.DecimalPlaces = 2;
 									numericUpDown_tpida.DecimalPlaces = 2;
@@ -210,15 +210,15 @@ namespace JJ_Control_Power_Devices_V10x
 									numericUpDown_te1lii.DecimalPlaces = 2;
 									numericUpDown_te2lii.DecimalPlaces = 2;
 
-									numericUpDown_id.Increment = 1M * 0.01M;
-									numericUpDown_tid.Increment = 1M * 0.01M;
-									numericUpDown_tpida.Increment = 1M * 0.01M;
-									numericUpDown_tsida.Increment = 1M * 0.01M;
-									numericUpDown_tfpida.Increment = 1M * 0.01M;
-									numericUpDown_tfsida.Increment = 1M * 0.01M;
-									numericUpDown_te0lii.Increment = 1M * 0.01M;
-									numericUpDown_te1lii.Increment = 1M * 0.01M;
-									numericUpDown_te2lii.Increment = 1M * 0.01M;
+									numericUpDown_id.Increment = 0.01M;
+									numericUpDown_tid.Increment = 0.01M;
+									numericUpDown_tpida.Increment = 0.01M;
+									numericUpDown_tsida.Increment = 0.01M;
+									numericUpDown_tfpida.Increment = 0.01M;
+									numericUpDown_tfsida.Increment = 0.01M;
+									numericUpDown_te0lii.Increment = 0.01M;
+									numericUpDown_te1lii.Increment = 0.01M;
+									numericUpDown_te2lii.Increment = 0.01M;
 
 									if (GlobalRef.max_i_10ma)
 									{
@@ -253,10 +253,10 @@ namespace JJ_Control_Power_Devices_V10x
 								if (((k == 3000 | k == 6000) & GlobalRef.max_i_10ua |
 									(k == 25000 | k == 30000 | k == 40000 | k == 60000 | k == 80000 | k == 100000 | k == 120000 | k == 160000 | k == 200000) & !GlobalRef.max_i_10ua) & numericUpDown_is.DecimalPlaces != 0)
 								{
-									GlobalRef.teiler_is = 10M * 0.1M;
+									GlobalRef.teiler_is = 1.0M;
 									numericUpDown_is.DecimalPlaces = 0;
 
-									numericUpDown_is.Increment = 10M * 0.1M;
+									numericUpDown_is.Increment = 1.0M;
 
 									if(GlobalRef.max_i_10ma) label_is_a.Text = "mA";
 
@@ -265,20 +265,20 @@ namespace JJ_Control_Power_Devices_V10x
 								if (((k == 12000 | k == 30000 | k == 60000) & GlobalRef.max_i_10ua |
 									(k == 250000 | k == 300000 | k == 400000 | k == 600000) & !GlobalRef.max_i_10ua) & numericUpDown_is.DecimalPlaces != 1)
 								{
-									GlobalRef.teiler_is = 100M * 0.1M;
+									GlobalRef.teiler_is = 10.0M;
 									numericUpDown_is.DecimalPlaces = 1;
 
-									numericUpDown_is.Increment = 1M * 0.1M;
+									numericUpDown_is.Increment = 0.1M;
 
 									radioButton_mvis_100ua.Checked = true;
 								}
 								if (((k == 120000 | k == 300000 | k == 600000) & GlobalRef.max_i_10ua |
 									(k == 8000 | k == 10000 | k == 12000 | k == 16000 | k == 20000) & GlobalRef.max_i_10ma) & numericUpDown_is.DecimalPlaces != 2)
 								{
-									GlobalRef.teiler_is = 1000M * 0.1M;
+									GlobalRef.teiler_is = 100.0M;
 									numericUpDown_is.DecimalPlaces = 2;
 
-									numericUpDown_is.Increment = 1M * 0.01M;
+									numericUpDown_is.Increment = 0.01M;
 
 									if (GlobalRef.max_i_10ma) label_is_a.Text = "A";
 
@@ -287,28 +287,28 @@ namespace JJ_Control_Power_Devices_V10x
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "ui="))
 							{
-								if (GlobalRef.teiler_u == 100M * 0.1M) textBox_ui.Text = (k / (100M * 0.1M)).ToString("0.0");
+								if (GlobalRef.teiler_u == 10.0M) textBox_ui.Text = (k / 10.0M).ToString("0.0");
 								else textBox_ui.Text = k.ToString();
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "ii="))
 							{
-								if (GlobalRef.teiler_id == 100M * 0.1M) textBox_ii.Text = (k / (100M * 0.1M)).ToString("0.0");
-								else if (GlobalRef.teiler_id == 1000M * 0.1M) textBox_ii.Text = (k / (1000M * 0.1M)).ToString("0.00");
+								if (GlobalRef.teiler_id == 10.0M) textBox_ii.Text = (k / 10.0M).ToString("0.0");
+								else if (GlobalRef.teiler_id == 100.0M) textBox_ii.Text = (k / 100.0M).ToString("0.00");
 								else textBox_ii.Text = k.ToString();
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "pi="))
 							{
-								if (GlobalRef.teiler_p == 10000M * 0.1M) textBox_pi.Text = (k / (10000M * 0.1M)).ToString("0.000");
-								else textBox_pi.Text = (k / (1000M * 0.1M)).ToString("0.00");
+								if (GlobalRef.teiler_p == 1000.0M) textBox_pi.Text = (k / 1000.0M).ToString("0.000");
+								else textBox_pi.Text = (k / 100.0M).ToString("0.00");
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "uik="))
 							{
-								if (GlobalRef.teiler_u == 100M * 0.1M) textBox_uik.Text = (k / (100M * 0.1M)).ToString("0.0");
+								if (GlobalRef.teiler_u == 10.0M) textBox_uik.Text = (k / 10.0M).ToString("0.0");
 								else textBox_uik.Text = k.ToString();
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "uim="))
 							{
-								if (GlobalRef.teiler_u == 100M * 0.1M) textBox_uim.Text = (k / (100M * 0.1M)).ToString("0.0");
+								if (GlobalRef.teiler_u == 10.0M) textBox_uim.Text = (k / 10.0M).ToString("0.0");
 								else textBox_uim.Text = k.ToString();
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "mui="))
@@ -507,7 +507,7 @@ namespace JJ_Control_Power_Devices_V10x
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "uf="))
 							{
-								if (GlobalRef.teiler_u == 100M * 0.1M) textBox_uf.Text = (k / (100M * 0.1M)).ToString("0.0");
+								if (GlobalRef.teiler_u == 10.0M) textBox_uf.Text = (k / 10.0M).ToString("0.0");
 								else textBox_uf.Text = k.ToString();
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "idic="))
@@ -537,8 +537,8 @@ namespace JJ_Control_Power_Devices_V10x
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "idf="))
 							{
-								if (GlobalRef.teiler_id == 100M * 0.1M) textBox_idf.Text = (k / (100M * 0.1M)).ToString("0.0");
-								else if (GlobalRef.teiler_id == 1000M * 0.1M) textBox_idf.Text = (k / (1000M * 0.1M)).ToString("0.00");
+								if (GlobalRef.teiler_id == 10.0M) textBox_idf.Text = (k / 10.0M).ToString("0.0");
+								else if (GlobalRef.teiler_id == 100.0M) textBox_idf.Text = (k / 100.0M).ToString("0.00");
 								else textBox_idf.Text = k.ToString();
 							}
 							else if (werte[i].StartsWith(GlobalRef.s_modul + "erc="))
