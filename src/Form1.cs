@@ -246,9 +246,9 @@ namespace JJ_Control_Power_Devices_V10x
                     GlobalRef.typ_d = true;
                     GlobalRef.typ_e = false;
                     GlobalRef.typ_f = false;
-                    GlobalRef.option_h = ((i1_typ & 0x02) == 2) ? true : false;
-                    GlobalRef.option_m = ((i1_typ & 0x01) == 1) ? true : false;
-                    GlobalRef.option_a = ((i1_typ & 0x08) == 8) ? true : false;
+                    GlobalRef.option_h = (i1_typ & 0x02) == 2;
+                    GlobalRef.option_m = (i1_typ & 0x01) == 1;
+                    GlobalRef.option_a = (i1_typ & 0x08) == 8;
 
                     GlobalRef.maxu = 40000;
                     GlobalRef.maxum = 45000;
@@ -477,7 +477,7 @@ namespace JJ_Control_Power_Devices_V10x
                     GlobalRef.typ_e = true;
                     GlobalRef.typ_f = false;
 
-                    GlobalRef.option_h = ((i1_typ & 0x02) == 2) ? true : false;
+                    GlobalRef.option_h = (i1_typ & 0x02) == 2;
                     if ((i1_typ & 0x01) == 1)
                     {
                         GlobalRef.uik = true;
@@ -553,11 +553,11 @@ namespace JJ_Control_Power_Devices_V10x
                     GlobalRef.suikm = true;
                     GlobalRef.max_u_id_is = true;
 
-                    GlobalRef.typ_d = ((i1_typ & 0x08) == 8) ? true : false;
+                    GlobalRef.typ_d = (i1_typ & 0x08) == 8;
                     GlobalRef.typ_e = false;
                     GlobalRef.typ_f = false;
 
-                    GlobalRef.option_h = ((i1_typ & 0x02) == 2) ? true : false;
+                    GlobalRef.option_h = (i1_typ & 0x02) == 2;
                     if ((i1_typ & 0x01) == 1)
                     {
                         GlobalRef.uik = true;
@@ -644,7 +644,7 @@ namespace JJ_Control_Power_Devices_V10x
                     GlobalRef.uik = false;
                     GlobalRef.suikm = false;
                     GlobalRef.max_u_id_is = false;
-                    GlobalRef.typ_d = ((i1_typ & 0x08) == 8) ? true : false;
+                    GlobalRef.typ_d = (i1_typ & 0x08) == 8;
                     GlobalRef.typ_e = false;
                     GlobalRef.typ_f = false;
                     GlobalRef.option_m = false;

@@ -44,7 +44,7 @@ namespace JJ_Control_Power_Devices_V10x
 								else
 								{
 									k = k * 10;
-									k = k + (decimal)(strg[h] - '0');
+									k = k + (strg[h] - '0');
 								}
 							}
 							h = (int)k;
