@@ -41,7 +41,7 @@ namespace JJ_Control_Power_Devices_V10x
             this.button_befehle_in_tabelle = new System.Windows.Forms.Button();
             this.label_oeffnen_speichern = new System.Windows.Forms.Label();
             this.panel_pc = new System.Windows.Forms.Panel();
-            this.button_pc_einagbemodus_oeffnen = new System.Windows.Forms.Button();
+            this.button_pc_eingabemodus_oeffnen = new System.Windows.Forms.Button();
             this.button_pc_eingabemodus_speichern = new System.Windows.Forms.Button();
             this.button_pc_tabelle_speichern = new System.Windows.Forms.Button();
             this.button_pc_tabelle_oeffnen = new System.Windows.Forms.Button();
@@ -397,7 +397,7 @@ namespace JJ_Control_Power_Devices_V10x
             // 
             this.panel_pc.BackColor = System.Drawing.Color.Gainsboro;
             this.panel_pc.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panel_pc.Controls.Add(this.button_pc_einagbemodus_oeffnen);
+            this.panel_pc.Controls.Add(this.button_pc_eingabemodus_oeffnen);
             this.panel_pc.Controls.Add(this.button_pc_eingabemodus_speichern);
             this.panel_pc.Controls.Add(this.button_pc_tabelle_speichern);
             this.panel_pc.Controls.Add(this.button_pc_tabelle_oeffnen);
@@ -408,21 +408,21 @@ namespace JJ_Control_Power_Devices_V10x
             this.panel_pc.Size = new System.Drawing.Size(345, 150);
             this.panel_pc.TabIndex = 16;
             // 
-            // button_pc_einagbemodus_oeffnen
+            // button_pc_eingabemodus_oeffnen
             // 
-            this.button_pc_einagbemodus_oeffnen.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(245)))), ((int)(((byte)(170)))));
-            this.button_pc_einagbemodus_oeffnen.FlatAppearance.BorderColor = System.Drawing.Color.DimGray;
-            this.button_pc_einagbemodus_oeffnen.FlatAppearance.BorderSize = 2;
-            this.button_pc_einagbemodus_oeffnen.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(170)))), ((int)(((byte)(215)))), ((int)(((byte)(255)))));
-            this.button_pc_einagbemodus_oeffnen.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(230)))), ((int)(((byte)(255)))));
-            this.button_pc_einagbemodus_oeffnen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button_pc_einagbemodus_oeffnen.Location = new System.Drawing.Point(10, 100);
-            this.button_pc_einagbemodus_oeffnen.Name = "button_pc_einagbemodus_oeffnen";
-            this.button_pc_einagbemodus_oeffnen.Size = new System.Drawing.Size(145, 35);
-            this.button_pc_einagbemodus_oeffnen.TabIndex = 21;
-            this.button_pc_einagbemodus_oeffnen.Text = "Eingabemodus öffnen";
-            this.button_pc_einagbemodus_oeffnen.UseVisualStyleBackColor = false;
-            this.button_pc_einagbemodus_oeffnen.Click += new System.EventHandler(this.Button_pc_eingabemodus_oeffnen_Click);
+            this.button_pc_eingabemodus_oeffnen.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(245)))), ((int)(((byte)(170)))));
+            this.button_pc_eingabemodus_oeffnen.FlatAppearance.BorderColor = System.Drawing.Color.DimGray;
+            this.button_pc_eingabemodus_oeffnen.FlatAppearance.BorderSize = 2;
+            this.button_pc_eingabemodus_oeffnen.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(170)))), ((int)(((byte)(215)))), ((int)(((byte)(255)))));
+            this.button_pc_eingabemodus_oeffnen.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(230)))), ((int)(((byte)(255)))));
+            this.button_pc_eingabemodus_oeffnen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_pc_eingabemodus_oeffnen.Location = new System.Drawing.Point(10, 100);
+            this.button_pc_eingabemodus_oeffnen.Name = "button_pc_eingabemodus_oeffnen";
+            this.button_pc_eingabemodus_oeffnen.Size = new System.Drawing.Size(145, 35);
+            this.button_pc_eingabemodus_oeffnen.TabIndex = 21;
+            this.button_pc_eingabemodus_oeffnen.Text = "Eingabemodus öffnen";
+            this.button_pc_eingabemodus_oeffnen.UseVisualStyleBackColor = false;
+            this.button_pc_eingabemodus_oeffnen.Click += new System.EventHandler(this.Button_pc_eingabemodus_oeffnen_Click);
             // 
             // button_pc_eingabemodus_speichern
             // 
@@ -921,7 +921,7 @@ namespace JJ_Control_Power_Devices_V10x
         private System.Windows.Forms.Label label_eingabemodus;
         private System.Windows.Forms.Button button_pc_tabelle_speichern;
         private System.Windows.Forms.Button button_pc_tabelle_oeffnen;
-        private System.Windows.Forms.Button button_pc_einagbemodus_oeffnen;
+        private System.Windows.Forms.Button button_pc_eingabemodus_oeffnen;
         private System.Windows.Forms.Button button_pc_eingabemodus_speichern;
         private System.Windows.Forms.Button button_eingabemodus_in_tabelle;
         private System.Windows.Forms.Button button_eingabemodus_in_befehle;

@@ -50,7 +50,7 @@ namespace JJ_Control_Power_Devices_V10x
                 this.button_pc_befehle_speichern.Text = "Save Commands";
                 this.button_pc_tabelle_oeffnen.Text = "Open Table";
                 this.button_pc_tabelle_speichern.Text = "Save Table";
-                this.button_pc_einagbemodus_oeffnen.Text = "Open Entry mode";
+                this.button_pc_eingabemodus_oeffnen.Text = "Open Entry mode";
                 this.button_pc_eingabemodus_speichern.Text = "Save Entry mode";
                 this.label_umwandeln.Text = "Curve convert";
                 this.button_befehle_in_tabelle.Text = "Commands in Table";

@@ -110,7 +110,7 @@ namespace JJ_Control_Power_Devices_V10x.Tests
                 await DateiWaehlen(datei);
                 await Bis(() => File.Exists(datei) && File.ReadAllText(datei) == MitDo + feld);
                 Text(form3, feld).Text = "";
-                await Klicken(Element<Button>(form3, feld == "eingabemodus" ? "button_pc_einagbemodus_oeffnen" : "button_pc_" + feld + "_oeffnen"));
+                await Klicken(Element<Button>(form3, "button_pc_" + feld + "_oeffnen"));
                 await DateiWaehlen(datei);
                 await Bis(() => Text(form3, feld).Text == MitDo + feld);
             }
